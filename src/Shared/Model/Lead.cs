@@ -1,0 +1,6 @@
+/* One lead collected from the site. */
+namespace Obsalin.Shared.Model;
+
+public class Lead
+{
+}

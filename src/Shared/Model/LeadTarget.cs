@@ -1,0 +1,6 @@
+/* One target a run collects leads from. */
+namespace Obsalin.Shared.Model;
+
+public class LeadTarget
+{
+}

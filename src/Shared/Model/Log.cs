@@ -1,0 +1,6 @@
+/* One log entry of a run. */
+namespace Obsalin.Shared.Model;
+
+public class Log
+{
+}
