@@ -17,6 +17,8 @@ public class CollectorTests
         Assert.Same(cfg, session.Cfg);
         Assert.Equal(1, session.Page);
         Assert.Equal(10, session.TargetLimit);
+        Assert.All(new System.Collections.IList[] { session.Targets, session.Results, session.Logs,
+            session.ListIds, session.ListIdsStr }, Assert.Empty);
         session.Targets.Add(new LeadTarget());
         session.Results.Add(new Lead());
         session.Logs.Add(new Log());
