@@ -6,74 +6,74 @@ namespace Obsalin
     {
         public string PhoneFormat
         {
-            get => ar;
-            set => ar = value;
+            get => _phoneFormat;
+            set => _phoneFormat = value;
         }
 
         public string FilterPhoneInitial
         {
-            get => at;
-            set => at = value;
+            get => _filterPhoneInitial;
+            set => _filterPhoneInitial = value;
         }
 
         public string Username
         {
-            get => au;
-            set => au = value;
+            get => _username;
+            set => _username = value;
         }
 
         public string Password
         {
-            get => av;
-            set => av = value;
+            get => _password;
+            set => _password = value;
         }
 
         public bool IsSaveOnlyHasPhone
         {
-            get => aw;
-            set => aw = value;
+            get => _isSaveOnlyHasPhone;
+            set => _isSaveOnlyHasPhone = value;
         }
 
         public int IntervalListMin
         {
-            get => ax;
-            set => ax = value;
+            get => _intervalListMin;
+            set => _intervalListMin = value;
         }
 
         public int IntervalListMax
         {
-            get => ay;
-            set => ay = value;
+            get => _intervalListMax;
+            set => _intervalListMax = value;
         }
 
         public int IntervalNextPageMin
         {
-            get => az;
-            set => az = value;
+            get => _intervalNextPageMin;
+            set => _intervalNextPageMin = value;
         }
 
         public int IntervalNextPageMax
         {
-            get => ba;
-            set => ba = value;
+            get => _intervalNextPageMax;
+            set => _intervalNextPageMax = value;
         }
 
         public int IntervalDetailMin
         {
-            get => bb;
-            set => bb = value;
+            get => _intervalDetailMin;
+            set => _intervalDetailMin = value;
         }
 
         public int IntervalDetailMax
         {
-            get => bc;
-            set => bc = value;
+            get => _intervalDetailMax;
+            set => _intervalDetailMax = value;
         }
 
         public string FilterUrls
         {
-            get => bd;
-            set => bd = value;
+            get => _filterUrls;
+            set => _filterUrls = value;
         }
 
         public AppSettings()
@@ -91,39 +91,39 @@ namespace Obsalin
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string ar;
+        private string _phoneFormat;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string at;
+        private string _filterPhoneInitial;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string au;
+        private string _username;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string av;
+        private string _password;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool aw;
+        private bool _isSaveOnlyHasPhone;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int ax;
+        private int _intervalListMin;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int ay;
+        private int _intervalListMax;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int az;
+        private int _intervalNextPageMin;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int ba;
+        private int _intervalNextPageMax;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int bb;
+        private int _intervalDetailMin;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int bc;
+        private int _intervalDetailMax;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string bd;
+        private string _filterUrls;
     }
 }
