@@ -7,7 +7,6 @@ using Newtonsoft.Json;
 using Obsalin.Shared.Model;
 using System;
 using System.Collections.Generic;
-using System.Runtime.CompilerServices;
 
 namespace Obsalin;
 
