@@ -19,10 +19,6 @@ public class CollectorTests
         Assert.Equal(10, session.TargetLimit);
         Assert.All(new System.Collections.IList[] { session.Targets, session.Results, session.Logs,
             session.ListIds, session.ListIdsStr }, Assert.Empty);
-        session.Targets.Add(new LeadTarget());
-        session.Results.Add(new Lead());
-        session.Logs.Add(new Log());
-        session.ListIds.Add("1");
 
         var old = new DateTime(2000, 1, 1, 0, 0, 0, DateTimeKind.Utc);
         session.LastUpdate = old;
